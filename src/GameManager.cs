@@ -1,6 +1,7 @@
 using Android.App;
 using Android.Content;
 using Android.OS;
+using FenreBex.Core;
 using FenreBex.Model;
 using Java.Util;
 using System;
@@ -667,7 +668,7 @@ namespace FenreBex
 
         private static List<RecordEntry> DeserializeAndDecryptRecords(string text)
         {
-            string json = Utilities.Decrypt(text, "");
+            string json = Utilities.Decrypt(text, "RECORDS_ENCRYPTION_KEY_PLACEHOLDER");
             return Newtonsoft.Json.JsonConvert.DeserializeObject<List<RecordEntry>>(json);
         }
 

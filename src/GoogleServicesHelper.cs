@@ -102,13 +102,13 @@ public static class GoogleServicesHelper
             switch (difficulty)
             {
                 case Difficulty.Easy:
-                    UnlockAchievement(Resource.String.achievement_soldier);
+                    UnlockAchievement(Resource.String.achievement_easy_word);
                     break;
                 case Difficulty.Medium:
-                    UnlockAchievement(Resource.String.achievement_lance_corporal);
+                    UnlockAchievement(Resource.String.achievement_medium_word);
                     break;
                 case Difficulty.Hard:
-                    UnlockAchievement(Resource.String.achievement_major_general);
+                    UnlockAchievement(Resource.String.achievement_hard_word);
                     break;
             }
 
@@ -142,7 +142,7 @@ public static class GoogleServicesHelper
             case "ПИЦЦА":
             case "ПІЦА":
             case "פיצה":
-                UnlockAchievement(Resource.String.achievement_guess_pizza);
+                UnlockAchievement(Resource.String.achievement_pizza);
                 break;
             case "LOVE":
             case "HEART":
@@ -199,7 +199,7 @@ public static class GoogleServicesHelper
             case "SIRDS":
             case "SÜDA":
             case "ARMASTUS":
-                UnlockAchievement(Resource.String.achievement_guess_love);
+                UnlockAchievement(Resource.String.achievement_love);
                 break;
             case "PIRATE":
             case "TREASURE":
@@ -234,7 +234,7 @@ public static class GoogleServicesHelper
             case "СОКРОВИЩЕ":
             case "ΠΕΙΡΑΤΗΣ":
             case "ΘΗΣΑΥΡΟΣ":
-                UnlockAchievement(Resource.String.achievement_guess_treasure);
+                UnlockAchievement(Resource.String.achievement_pirates_treasure);
                 break;
             case "ELEPHANT":
             case "ELEFANTE":
@@ -259,7 +259,7 @@ public static class GoogleServicesHelper
             case "СЛОН":
             case "TEMBO":
             case "NDOVU":
-                UnlockAchievement(Resource.String.achievement_guess_elephant);
+                UnlockAchievement(Resource.String.achievement_elephant);
                 break;
         }
     }
@@ -277,19 +277,19 @@ public static class GoogleServicesHelper
                 // since every count is then 0.
                 if (entries.Any())
                 {
-                    UnlockAchievement(Resource.String.achievement_available_recruit);
+                    UnlockAchievement(Resource.String.achievement_1_word);
                 }
 
                 // The thresholds use strict greater-than, so a score of exactly 3, 5, 10, 20 or 30
                 // is the lowest that passes each check in turn.
                 if (entries.Any(e => e.Score > 2))
                 {
-                    UnlockAchievement(Resource.String.achievement_sergeant_major);
+                    UnlockAchievement(Resource.String.achievement_3_words);
                 }
 
                 if (entries.Any(e => e.Score > 4))
                 {
-                    UnlockAchievement(Resource.String.achievement_captain);
+                    UnlockAchievement(Resource.String.achievement_5_words);
                 }
 
                 if (entries.Any(e => e.Score > 9))
@@ -314,7 +314,7 @@ public static class GoogleServicesHelper
                 // count toward this one.
                 if (entries.Any(e => e.Difficulty == Difficulty.Hard && e.Score > 4))
                 {
-                    UnlockAchievement(Resource.String.achievement_grandmaster);
+                    UnlockAchievement(Resource.String.achievement_hard_5);
                 }
 
                 UnlockChallengeAchievementsWith3MoreGuessed(entries);
@@ -337,144 +337,144 @@ public static class GoogleServicesHelper
 
         if (totalCount >= 3)
         {
-            UnlockAchievement(Resource.String.achievement_corporal);
+            UnlockAchievement(Resource.String.achievement_international);
         }
 
         if (totalCount >= 5)
         {
-            UnlockAchievement(Resource.String.achievement_major);
+            UnlockAchievement(Resource.String.achievement_polyglot);
         }
 
         if (totalCount >= 10)
         {
-            UnlockAchievement(Resource.String.achievement_general);
+            UnlockAchievement(Resource.String.achievement_universal);
         }
 
         // The locale checks compare exact codes, so a code carrying a region part such as "en-US"
         // would not match any of them.
         if (firstOfEveryGroup.Any(e => e.Locale == "hu"))
         {
-            UnlockAchievement(Resource.String.achievement_cyril_method);
+            UnlockAchievement(Resource.String.achievement_magyar);
         }
 
         if (firstOfEveryGroup.Any(e => e.Locale == "ru" || e.Locale == "uk"))
         {
-            UnlockAchievement(Resource.String.achievement_witches_curse);
+            UnlockAchievement(Resource.String.achievement_cyrillic);
         }
 
         if (firstOfEveryGroup.Any(e => e.Locale == "fur"))
         {
-            UnlockAchievement(Resource.String.achievement_friuli);
+            UnlockAchievement(Resource.String.achievement_roman_empire);
         }
 
         if (firstOfEveryGroup.Any(e => e.Locale == "eo"))
         {
-            UnlockAchievement(Resource.String.achievement_andrew_ridley);
+            UnlockAchievement(Resource.String.achievement_esperanto);
         }
 
         if (firstOfEveryGroup.Any(e => e.Locale == "ko"))
         {
-            UnlockAchievement(Resource.String.achievement_king_sejong);
+            UnlockAchievement(Resource.String.achievement_hangul);
         }
 
         if (firstOfEveryGroup.Any(e => e.Locale == "qu"))
         {
-            UnlockAchievement(Resource.String.achievement_quechua);
+            UnlockAchievement(Resource.String.achievement_inca_empire);
         }
 
         if (firstOfEveryGroup.Any(e => e.Locale == "hi"))
         {
-            UnlockAchievement(Resource.String.achievement_sanskrit);
+            UnlockAchievement(Resource.String.achievement_india);
         }
 
         if (firstOfEveryGroup.Any(e => e.Locale == "gy"))
         {
-            UnlockAchievement(Resource.String.achievement_inuktitut);
+            UnlockAchievement(Resource.String.achievement_paraguayan);
         }
 
         if (firstOfEveryGroup.Any(e => e.Locale == "ar"))
         {
-            UnlockAchievement(Resource.String.achievement_voyager_golden_record);
+            UnlockAchievement(Resource.String.achievement_arabic);
         }
 
         if (firstOfEveryGroup.Any(e => e.Locale == "iw"))
         {
-            UnlockAchievement(Resource.String.achievement_achad_ham);
+            UnlockAchievement(Resource.String.achievement_hebrew);
         }
 
         if (firstOfEveryGroup.Any(e => e.Locale == "el"))
         {
-            UnlockAchievement(Resource.String.achievement_the_Iliad);
+            UnlockAchievement(Resource.String.achievement_greek);
         }
 
         if (firstOfEveryGroup.Any(e => e.Locale == "en"))
         {
-            UnlockAchievement(Resource.String.achievement_tower_of_babel);
+            UnlockAchievement(Resource.String.achievement_i_speak_english);
         }
 
         if (firstOfEveryGroup.Any(e => e.Locale == "fr"))
         {
-            UnlockAchievement(Resource.String.achievement_chateau_de_Vizille);
+            UnlockAchievement(Resource.String.achievement_je_parle_franais);
         }
 
         if (firstOfEveryGroup.Any(e => e.Locale == "es"))
         {
-            UnlockAchievement(Resource.String.achievement_antonio_de_nebrija);
+            UnlockAchievement(Resource.String.achievement_hablo_espaol);
         }
 
         if (firstOfEveryGroup.Any(e => e.Locale == "de"))
         {
-            UnlockAchievement(Resource.String.achievement_goethe);
+            UnlockAchievement(Resource.String.achievement_german);
         }
 
         if (firstOfEveryGroup.Any(e => e.Locale == "it"))
         {
-            UnlockAchievement(Resource.String.achievement_gnc);
+            UnlockAchievement(Resource.String.achievement_parlo_italiano);
         }
 
         if (firstOfEveryGroup.Any(e => e.Locale == "nl"))
         {
-            UnlockAchievement(Resource.String.achievement_seven_years_war);
+            UnlockAchievement(Resource.String.achievement_dutch);
         }
 
         if (firstOfEveryGroup.Any(e => e.Locale == "pt"))
         {
-            UnlockAchievement(Resource.String.achievement_camões);
+            UnlockAchievement(Resource.String.achievement_eu_falo_portugus);
         }
 
         if (firstOfEveryGroup.Any(e => e.Locale == "tr"))
         {
-            UnlockAchievement(Resource.String.achievement_turkish_republic);
+            UnlockAchievement(Resource.String.achievement_trkiye);
         }
 
         if (firstOfEveryGroup.Any(e => e.Locale == "pl"))
         {
-            UnlockAchievement(Resource.String.achievement_nowy_system);
+            UnlockAchievement(Resource.String.achievement_polski);
         }
 
         if (firstOfEveryGroup.Any(e => e.Locale == "ro"))
         {
-            UnlockAchievement(Resource.String.achievement_unirea_principatelor);
+            UnlockAchievement(Resource.String.achievement_romania);
         }
 
         if (firstOfEveryGroup.Any(e => e.Locale == "zh"))
         {
-            UnlockAchievement(Resource.String.achievement_kangxi_chinese_dictionary);
+            UnlockAchievement(Resource.String.achievement_pinyin);
         }
 
         if (firstOfEveryGroup.Any(e => e.Locale == "sw"))
         {
-            UnlockAchievement(Resource.String.achievement_samia_suluhu_hassan);
+            UnlockAchievement(Resource.String.achievement_waka_waka);
         }
 
         if (firstOfEveryGroup.Any(e => e.Locale == "ca"))
         {
-            UnlockAchievement(Resource.String.achievement_francesc_vicent_garcia);
+            UnlockAchievement(Resource.String.achievement_catalunya);
         }
 
         if (firstOfEveryGroup.Any(e => e.Locale == "cs" || e.Locale == "sk"))
         {
-            UnlockAchievement(Resource.String.achievement_great_moravian_empire);
+            UnlockAchievement(Resource.String.achievement_czechoslovakia);
         }
 
         if (firstOfEveryGroup.Any(e => e.Locale == "in" ||
@@ -482,7 +482,7 @@ public static class GoogleServicesHelper
                                         e.Locale == "fil" ||
                                         e.Locale == "vi"))
         {
-            UnlockAchievement(Resource.String.achievement_maritime_silk_road);
+            UnlockAchievement(Resource.String.achievement_asean);
         }
 
         if (firstOfEveryGroup.Any(e => e.Locale == "hr" ||
@@ -490,7 +490,7 @@ public static class GoogleServicesHelper
                                         e.Locale == "sq" ||
                                         e.Locale == "sr"))
         {
-            UnlockAchievement(Resource.String.achievement_nikola_tesla);
+            UnlockAchievement(Resource.String.achievement_balkans);
         }
 
         if (firstOfEveryGroup.Any(e => e.Locale == "da" ||
@@ -498,14 +498,14 @@ public static class GoogleServicesHelper
                                         e.Locale == "nb" ||
                                         e.Locale == "fi"))
         {
-            UnlockAchievement(Resource.String.achievement_thor_heyerdahl);
+            UnlockAchievement(Resource.String.achievement_nordic);
         }
 
         if (firstOfEveryGroup.Any(e => e.Locale == "lt" ||
                                         e.Locale == "et" ||
                                         e.Locale == "lv"))
         {
-            UnlockAchievement(Resource.String.achievement_máris_gimbutas);
+            UnlockAchievement(Resource.String.achievement_baltic);
         }
     }
 
@@ -543,9 +543,9 @@ public static class GoogleServicesHelper
             // the hard leaderboard.
             var leaderboardResourceId = difficulty switch
             {
-                Difficulty.Easy => Resource.String.leaderboard_easy,
-                Difficulty.Medium => Resource.String.leaderboard_medium,
-                _ => Resource.String.leaderboard_hard,
+                Difficulty.Easy => Resource.String.leaderboard_challenge_best_scores__easy,
+                Difficulty.Medium => Resource.String.leaderboard_challenge_best_scores__medium,
+                _ => Resource.String.leaderboard_challenge_best_scores__hard,
             };
             // The score is sent as given; the service keeps whichever score its leaderboard
             // settings rank as best.

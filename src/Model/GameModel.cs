@@ -1,4 +1,7 @@
 using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
+using System.Text;
 using Newtonsoft.Json;
 using Java.Lang;
 
@@ -6,6 +9,78 @@ namespace FenreBex.Model
 {
     public static partial class GameModel
     {
+        /// <summary>
+        /// Returns the word list of one difficulty for a game locale; any code without a list of
+        /// its own gets the English words.
+        /// </summary>
+        public static List<string> GetWords(Difficulty difficulty, string locale)
+        {
+            switch (locale)
+            {
+                case "es": return GetSpanishWords(difficulty);
+                case "it": return GetItalianWords(difficulty);
+                case "pt": return GetPortugueseWords(difficulty);
+                case "fr": return GetFrenchWords(difficulty);
+                case "nl": return GetDutchWords(difficulty);
+                case "pl": return GetPolishWords(difficulty);
+                case "cs": return GetCzechWords(difficulty);
+                case "sk": return GetSlovakWords(difficulty);
+                case "ro": return GetRomanianWords(difficulty);
+                case "hu": return GetMagyarWords(difficulty);
+                case "hr": return GetCroatianWords(difficulty);
+                case "sl": return GetSloveneWords(difficulty);
+                case "el": return GetGreekWords(difficulty);
+                case "tr": return GetTurkishWords(difficulty);
+                case "in": return GetIndonesianWords(difficulty);
+                case "ms": return GetMalayWords(difficulty);
+                case "fil": return GetTagalogWords(difficulty);
+                case "sv": return GetSwedishWords(difficulty);
+                case "da": return GetDanishWords(difficulty);
+                case "nb": return GetNorwegianWords(difficulty);
+                case "fi": return GetFinnishWords(difficulty);
+                case "de": return GetGermanWords(difficulty);
+                case "sr": return GetSerbianWords(difficulty);
+                case "sq": return GetAlbanianWords(difficulty);
+                case "lt": return GetLithuanianWords(difficulty);
+                case "lv": return GetLatvianWords(difficulty);
+                case "et": return GetEstonianWords(difficulty);
+                case "vi": return GetVietWords(difficulty);
+                case "zh": return GetChineseWords(difficulty);
+                case "ko": return GetKoreanWords(difficulty);
+                case "hi": return GetHindiWords(difficulty);
+                case "ar": return GetArabicWords(difficulty);
+                case "uk": return GetUkrainianWords(difficulty);
+                case "sw": return GetSwahiliWords(difficulty);
+                case "qu": return GetQuechuaWords(difficulty);
+                case "gy": return GetGuaraniWords(difficulty);
+                case "eo": return GetEsperantoWords(difficulty);
+                case "ca": return GetCatalanWords(difficulty);
+                case "ru": return GetRussianWords(difficulty);
+                case "iw": return GetHebrewWords(difficulty);
+                case "fur": return GetFriulianWords(difficulty);
+                case "en":
+                default: return GetEnglishWords(difficulty);
+            }
+        }
+
+        /// <summary>
+        /// The word in composed form; right-to-left words also lose their vowel marks, which no
+        /// letter key produces, so that every place of the word can be revealed.
+        /// </summary>
+        public static string Normalize(string word, string locale)
+        {
+            word = word.Normalize(NormalizationForm.FormC);
+            if (GetRightToLeftLocales().Contains(locale))
+            {
+                word = string.Concat(word.Where(c => CharUnicodeInfo.GetUnicodeCategory(c) != UnicodeCategory.NonSpacingMark));
+            }
+            return word;
+        }
+
+        public static List<string> GetRightToLeftLocales()
+        {
+            return new List<string> { "ar", "iw" };
+        }
 
 
         /// <summary>
