@@ -62,6 +62,7 @@ void ShowGame()
         return;
     var mode = GameManager.GetGameMode();
     Console.WriteLine($"{string.Join(' ', GameManager.currentGuessedWord.ToCharArray())}   lives {GameManager.GetLifes()}/{GameManager.GetMaxLifes()}   {mode} {GameManager.LastSetDifficulty}, language {GameManager.GetGameLocale()}"
+        + (GameManager.IsGameLocaleRightToLeft() ? ", right to left" : "")
         + (mode == GameMode.Challenge ? $", score {GameManager.GetChallengeScore()}" : ""));
     if (GameManager.Blocked)
         Console.WriteLine("Game over: the word was " + GameManager.currentWord);

@@ -19,11 +19,13 @@ namespace Java.Util
 
         public string Language { get; private set; }
 
-        // The machine's UI language, two letters; a machine with no language set reads as English.
+        // The machine's UI language, two letters, with Java's old codes for Indonesian and Hebrew;
+        // a machine with no language set reads as English.
         public static Locale GetDefault(Category category)
         {
             var culture = CultureInfo.CurrentUICulture;
-            return new Locale { Language = culture.Name == "" ? "en" : culture.TwoLetterISOLanguageName };
+            var language = culture.Name == "" ? "en" : culture.TwoLetterISOLanguageName;
+            return new Locale { Language = language == "id" ? "in" : language == "he" ? "iw" : language };
         }
     }
 }
