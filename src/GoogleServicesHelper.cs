@@ -294,20 +294,17 @@ public static class GoogleServicesHelper
 
                 if (entries.Any(e => e.Score > 9))
                 {
-                    // Raw resource id rather than a Resource.String constant; it is resolved
-                    // through GetString like the others, so it only works while the generated
-                    // resource table keeps that number.
-                    UnlockAchievement(2131755035);
+                    UnlockAchievement(Resource.String.achievement_10_words);
                 }
 
                 if (entries.Any(e => e.Score > 19))
                 {
-                    UnlockAchievement(2131755037);
+                    UnlockAchievement(Resource.String.achievement_20_words);
                 }
 
                 if (entries.Any(e => e.Score > 29))
                 {
-                    UnlockAchievement(2131755038);
+                    UnlockAchievement(Resource.String.achievement_30_words);
                 }
 
                 // Needs a single Hard entry above 4; a high score on an easier difficulty does not
