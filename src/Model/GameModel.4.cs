@@ -22,7 +22,7 @@ namespace FenreBex.Model
                 "ČOKOLÁDA", "DĚDIČNOST", "DINOSAURUS", "DIVADLO", "DÍVKA", "DOKUMENT", "EVROPSKÝ", "HÁDANKA",
                 "HOLKA", "HOSTITELKA", "JAHODA", "JÍDLO", "KALENDÁŘ", "KALHOTY", "KANCELÁŘ", "KLADIVO", "KLÁVESNICE",
                 "KONTROLA", "KORUNA", "KOŠILE", "KOSTEL", "KOSTRA", "KOUPELNA", "KRÁLOVSTVÍ", "KŘESLO", "KVĚTEN",
-                "LEDNIČKA", "LETIŠTĚ", "LIERAKTURA", "LISTOPAD", "MATEMATIKA", "MATICE", "MĚSTO", "MIKROVLNA", "MILOVAT",
+                "LEDNIČKA", "LETIŠTĚ", "LITERATURA", "LISTOPAD", "MATEMATIKA", "MATICE", "MĚSTO", "MIKROVLNA", "MILOVAT",
                 "MODLITBA", "NAKUPOVAT", "NÁVŠTĚVA", "NĚMECKÝ", "NEZÁVISLÝ", "NORMÁLNÍ", "OSLAVA", "OVLÁDÁNÍ", "OVLÁDAT",
                 "PAMÁTNÍK", "PLASTICKÝ", "POLÉVKA", "PŘÁTELSTVÍ", "PŘÍTELKYNĚ", "PRODEJNA", "PROSINEC", "RESTAURACE", "RODINA",
                 "RUKAVICE", "SALÁT", "ŠATNÍK", "SCHODIŠTĚ", "ŠÉFKUCHAŘ", "SESTŘENICE", "ŠKOLA", "SLAVNOST", "SLEVA", "SLOVÁK",

@@ -63,7 +63,7 @@ public static partial class GameModel
             "MĂMÂLIGĂ","MÂNĂ","MÂNUȘĂ","MIEL","MIERE","MIREASĂ","MOARTE",
             "MOMENT","MONEDĂ","MOTOR","MUNCĂ","MURDAR","MUSCĂ","MUȘTAR",
             "MUZICĂ","MUZICAL","NAȘTERE","NUMĂR","OBOSEALĂ","ORAȘ","OROLOGIU",
-            "PACE","PĂDURE","PĂIANJEN","PÅMÂNT","PANTOF","PAPANAȘI","PASĂRE",
+            "PACE","PĂDURE","PĂIANJEN","PĂMÂNT","PANTOF","PAPANAȘI","PASĂRE",
             "PĂUN","PERICOL","PEȘTERĂ","PICTOR","PIRAT","PISICĂ","PLOAIE",
             "POARTĂ","PREOT","PRUNĂ","RAȚĂ","RECHIN","RITM","ROCHIE","ROMÂN",
             "SABIE","SACOU","SĂGEATĂ","ȘAPCĂ","SĂPUN","SARE","SARMALE","ȘARPE",

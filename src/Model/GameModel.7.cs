@@ -27,7 +27,7 @@ namespace FenreBex.Model
                         "ELMA", "ETKİNLİK", "GİTAR", "GÜVERCİN", "HASTANE", "İLAÇ", "İNEK", "İNŞAAT", "KADIN", "KALECİ",
                         "KAMYONET", "KANAT", "KARINCA", "KARTAL", "KEDİ", "KIBRISLI", "KITA", "KORSAN", "KURABİYE", "MACERA",
                         "MANTAR", "MARUL", "MATEMATİK", "METİN", "MERDİVEN", "MİKRODALGA", "MOTOSİKLET", "NEHİR", "ÖĞRENCİ", "ORMAN",
-                        "OSMANLI", "OYUNCAK", "PEYNİR", "PORTAKAL", "RESTORAN", "SALATALIK", "SANDALYE", "SANDVIÇ", "SARIMSAK", "SİNEMA",
+                        "OSMANLI", "OYUNCAK", "PEYNİR", "PORTAKAL", "RESTORAN", "SALATALIK", "SANDALYE", "SANDVİÇ", "SARIMSAK", "SİNEMA",
                         "TAHIL", "TAKIM", "TAKSİ", "TAKVİM", "TARİH", "TATİL", "TELEVİZYON", "ÜNİVERSİTE", "YANGIN", "YILAN"
                     };
                 case Difficulty.Medium:

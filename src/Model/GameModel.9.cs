@@ -872,7 +872,7 @@ namespace FenreBex.Model
                         "BANJË",
                         "BARKË",
                         "BIÇIKLETË",
-                        "BIJЁ",
+                        "BIJË",
                         "BRESHKË",
                         "BUKË",
                         "DELE",

@@ -76,6 +76,15 @@ namespace FenreBex.Tests
             SetWord("en", "PIZZA");
             Solve(activity);
             Assert.True(Unlocked(Resource.String.achievement_pizza));
+
+            // A drawn word is spelt with its own language's letters, so those letters solve it.
+            foreach (var (locale, difficulty, word) in new[] { ("ro", Difficulty.Medium, "PĂMÂNT"), ("tr", Difficulty.Easy, "SANDVİÇ"), ("sq", Difficulty.Medium, "BIJË") })
+            {
+                Assert.Contains(word, GameModel.GetWords(difficulty, locale));
+                SetWord(locale, word);
+                Solve(activity);
+                Assert.Equal(word, GameManager.currentGuessedWord);
+            }
         }
 
         [Fact]
