@@ -71,8 +71,8 @@ public static class GoogleServicesHelper
     {
         if (IsAuthenticated != null && IsAuthenticated.Value)
         {
-            var patternHeartbrokenId = _activity.GetString(resourceId);
-            PlayGames.GetAchievementsClient(_activity).Unlock(patternHeartbrokenId);
+            var achievementId = _activity.GetString(resourceId);
+            PlayGames.GetAchievementsClient(_activity).Unlock(achievementId);
         }
     }
 
@@ -84,8 +84,8 @@ public static class GoogleServicesHelper
     {
         if (IsAuthenticated != null && IsAuthenticated.Value)
         {
-            var patternHeartbrokenId = _activity.GetString(resourceId);
-            client.Unlock(patternHeartbrokenId);
+            var achievementId = _activity.GetString(resourceId);
+            client.Unlock(achievementId);
         }
     }
 
