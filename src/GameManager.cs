@@ -136,11 +136,11 @@ namespace FenreBex
 
         private static bool TryGuessAccentedLetter(char c)
         {
-            CompareInfo myComapreInfo = CultureInfo.InvariantCulture.CompareInfo;
+            CompareInfo myCompareInfo = CultureInfo.InvariantCulture.CompareInfo;
             var foundComparison = false;
             if (currentWord is null)
                 return false;
-            int currentIndex = myComapreInfo.IndexOf(currentWord, c, CompareOptions.IgnoreNonSpace);
+            int currentIndex = myCompareInfo.IndexOf(currentWord, c, CompareOptions.IgnoreNonSpace);
             while (currentIndex > -1)
             {
                 // We need to actually transform to a char array and set it back because strings are immutable in C#
@@ -149,16 +149,16 @@ namespace FenreBex
                 currentGuessedWord = new string(temp);
                 foundComparison = true;
 
-                currentIndex = myComapreInfo.IndexOf(currentWord, c, currentIndex + 1, CompareOptions.IgnoreNonSpace);
+                currentIndex = myCompareInfo.IndexOf(currentWord, c, currentIndex + 1, CompareOptions.IgnoreNonSpace);
             }
             return foundComparison; // We gessed right
         }
 
         private static bool TryGuessArabicLetter(char c)
         {
-            CompareInfo myComapreInfo = CultureInfo.InvariantCulture.CompareInfo;
+            CompareInfo myCompareInfo = CultureInfo.InvariantCulture.CompareInfo;
             var foundComparison = false;
-            int currentIndex = myComapreInfo.IndexOf(currentWord, c, CompareOptions.IgnoreCase | CompareOptions.IgnoreNonSpace);
+            int currentIndex = myCompareInfo.IndexOf(currentWord, c, CompareOptions.IgnoreCase | CompareOptions.IgnoreNonSpace);
             while (currentIndex > -1)
             {
                 // We need to actually transform to a char array and set it back because strings are immutable in C#
@@ -167,21 +167,21 @@ namespace FenreBex
                 currentGuessedWord = new string(temp);
                 foundComparison = true;
 
-                currentIndex = myComapreInfo.IndexOf(currentWord, c, currentIndex + 1, CompareOptions.IgnoreCase | CompareOptions.IgnoreNonSpace);
+                currentIndex = myCompareInfo.IndexOf(currentWord, c, currentIndex + 1, CompareOptions.IgnoreCase | CompareOptions.IgnoreNonSpace);
             }
             return foundComparison; // We gessed right
         }
 
         private static bool TryGuessAccentedLetterWithExceptions(char c, Dictionary<char, char> exceptions)
         {
-            CompareInfo myComapreInfo = CultureInfo.InvariantCulture.CompareInfo;
+            CompareInfo myCompareInfo = CultureInfo.InvariantCulture.CompareInfo;
             var foundComparison = false;
             string wordMasked = currentWord;
             foreach (var key in exceptions.Keys)
             {
                 wordMasked = wordMasked.Replace(key, exceptions[key]);
             }
-            int currentIndex = myComapreInfo.IndexOf(wordMasked, c, CompareOptions.IgnoreNonSpace);
+            int currentIndex = myCompareInfo.IndexOf(wordMasked, c, CompareOptions.IgnoreNonSpace);
             while (currentIndex > -1)
             {
                 // We need to actually transform to a char array and set it back because strings are immutable in C#
@@ -190,7 +190,7 @@ namespace FenreBex
                 currentGuessedWord = new string(temp);
                 foundComparison = true;
 
-                currentIndex = myComapreInfo.IndexOf(wordMasked, c, currentIndex + 1, CompareOptions.IgnoreNonSpace);
+                currentIndex = myCompareInfo.IndexOf(wordMasked, c, currentIndex + 1, CompareOptions.IgnoreNonSpace);
             }
             return foundComparison; // We gessed right
         }
@@ -675,7 +675,7 @@ namespace FenreBex
         private static string SerializeAndEncryptRecords(List<RecordEntry> records)
         {
             string json = Newtonsoft.Json.JsonConvert.SerializeObject(records);
-            return Utilities.Encrypt(json, "RECORDS_ENCRYPTION_KEY_PLACEHOLDER"); ;
+            return Utilities.Encrypt(json, "RECORDS_ENCRYPTION_KEY_PLACEHOLDER");
         }
 
         public static bool IsTooFastClick(int threshold = 500)
